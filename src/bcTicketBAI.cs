@@ -82,8 +82,7 @@ namespace RalleTec
                 MsgError = "El certificado está expirado";
                 return false;
             }
-            // A false result from EsCertificadoRevocado is treated as revoked here.
-            if (!utilidades.EsCertificadoRevocado(HuellaDigital, out string motivoRevocacion))
+            if (utilidades.EsCertificadoRevocado(HuellaDigital, out string motivoRevocacion))
             {
                 MsgError = "El certificado está revocado: " + motivoRevocacion;
                 return false;
