@@ -38,6 +38,13 @@ namespace Microsoft.Office.Interop.Word {
 	}
 	
 	/// <summary>
+	/// <para>A document, as Documents.Open returns it: the embedded interop declaration, an interface over _Document.</para>
+	/// </summary>
+	[ComImport(), CompilerGenerated(), TypeIdentifier(), Guid("0002096B-0000-0000-C000-000000000046")]
+	public interface Document : _Document {
+	}
+	
+	/// <summary>
 	/// WdExportCreateBookmarks
 	/// </summary>
 	[Guid("42A64EC8-BC68-3DBC-8BF0-58A8CBA4AB3E"), TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdExportCreateBookmarks")]
