@@ -25,7 +25,11 @@ namespace RalleTec.ServicioEDICOM {
         
         private string versionField;
         
-        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        private byte[] messageField;
+        
+        // Last in the sequence: at Order=0 the wildcard took every child element, so name and
+        // message were never read.
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=9)]
         public object[] Any {
             get {
                 return this.anyField;
@@ -109,6 +113,17 @@ namespace RalleTec.ServicioEDICOM {
             set {
                 this.versionField = value;
                 this.RaisePropertyChanged("version");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=8)]
+        public byte[] message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+                this.RaisePropertyChanged("message");
             }
         }
         
@@ -269,6 +284,20 @@ namespace RalleTec.ServicioEDICOM {
         
         private string userField;
         
+        private string applicationsubField;
+        
+        private System.DateTime dateField;
+        
+        private string idField;
+        
+        private string idsubField;
+        
+        private string messageField;
+        
+        private int sizeField;
+        
+        private ebiMessageServerWS[] messagesField;
+        
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public string application {
             get {
@@ -420,6 +449,83 @@ namespace RalleTec.ServicioEDICOM {
             set {
                 this.userField = value;
                 this.RaisePropertyChanged("user");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public string applicationsub {
+            get {
+                return this.applicationsubField;
+            }
+            set {
+                this.applicationsubField = value;
+                this.RaisePropertyChanged("applicationsub");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public System.DateTime date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+                this.RaisePropertyChanged("date");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("id");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public string idsub {
+            get {
+                return this.idsubField;
+            }
+            set {
+                this.idsubField = value;
+                this.RaisePropertyChanged("idsub");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+                this.RaisePropertyChanged("message");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public int size {
+            get {
+                return this.sizeField;
+            }
+            set {
+                this.sizeField = value;
+                this.RaisePropertyChanged("size");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("messages", Order=20)]
+        public ebiMessageServerWS[] messages {
+            get {
+                return this.messagesField;
+            }
+            set {
+                this.messagesField = value;
+                this.RaisePropertyChanged("messages");
             }
         }
         
