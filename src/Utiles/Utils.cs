@@ -20,7 +20,7 @@ namespace RalleTec.Utiles
         public X509Certificate2 ObtenerCertificado(string huellaDigital)
         {
             X509Store almacen = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            almacen.Open(OpenFlags.ReadOnly | OpenFlags.OpenExistingOnly);
+            almacen.Open(OpenFlags.ReadOnly);
             try
             {
                 // validOnly false: un certificado expirado también se encuentra, para poder
