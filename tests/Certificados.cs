@@ -41,6 +41,16 @@ namespace RalleTec.Tests
             return puerto;
         }
 
+        /// <summary>Waits until a server accepts connections on 127.0.0.1 and that port.</summary>
+        public static void EsperarPuerto(int puerto)
+        {
+            for (int intento = 0; ; intento++)
+            {
+                try { using (new TcpClient("127.0.0.1", puerto)) return; }
+                catch (SocketException) when (intento < 100) { System.Threading.Thread.Sleep(100); }
+            }
+        }
+
         public static string CarpetaTemporal()
         {
             string carpeta = Path.Combine(Path.GetTempPath(), "RalleTec-" + Guid.NewGuid().ToString("N"));

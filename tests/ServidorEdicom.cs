@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
-using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 
 namespace RalleTec.Tests
@@ -43,11 +41,7 @@ namespace RalleTec.Tests
             servidor = Process.Start(new ProcessStartInfo("dotnet",
                 $"{dll} --puerto {puerto} --certificado certificado.pem --clave clave.pem --cuentas A=claveA,B=claveB")
                 { UseShellExecute = false, WorkingDirectory = carpeta });
-            for (int intento = 0; ; intento++)
-            {
-                try { using (new TcpClient("127.0.0.1", puerto)) break; }
-                catch (SocketException) when (intento < 100) { Thread.Sleep(100); }
-            }
+            Programa.EsperarPuerto(puerto);
         }
 
         public void Dispose()

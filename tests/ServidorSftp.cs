@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net.Sockets;
-using System.Threading;
 using Xunit;
 
 namespace RalleTec.Tests
@@ -51,11 +49,7 @@ AllowUsers {Usuario}
 Subsystem sftp internal-sftp
 ");
             sshd = Process.Start(new ProcessStartInfo("/usr/sbin/sshd", $"-D -e -f {Carpeta}/sshd_config") { UseShellExecute = false });
-            for (int intento = 0; ; intento++)
-            {
-                try { using (new TcpClient("127.0.0.1", puerto)) break; }
-                catch (SocketException) when (intento < 50) { Thread.Sleep(100); }
-            }
+            Programa.EsperarPuerto(puerto);
         }
 
         public void Dispose()
