@@ -76,7 +76,7 @@ namespace ServidorEDICOM
                         }
                         return new[] { Valor(ultimoId.ToString()) };
                     case "subscriptionsList":
-                        if (!sesiones.TryGetValue(p["sessionId"] ?? "", out string usuario))
+                        if (!sesiones.ContainsKey(p["sessionId"] ?? ""))
                             return new XElement[0];
                         var pendientes = Pendientes(p["domain"], p["application"], p["schema"]);
                         int maximo = int.Parse(p["maxSubscriptions"] ?? "0");
