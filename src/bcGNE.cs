@@ -1685,9 +1685,7 @@ namespace RalleTec
             try
             {
                 XmlSerializer xs = new XmlSerializer(typeof(QuotationType));
-                // StreamReader picks the encoding from a BOM and otherwise decodes as UTF-8. The
-                // serializer then reads the decoded text.
-                StreamReader wr = new StreamReader(Path);
+                FileStream wr = File.OpenRead(Path);
                 var Oferta = (QuotationType)xs.Deserialize(wr);
                 wr.Close();
 
@@ -2536,7 +2534,7 @@ namespace RalleTec
             try
             {
                 XmlSerializer xs = new XmlSerializer(typeof(RequestForQuotationType));
-                StreamReader wr = new StreamReader(Path);
+                FileStream wr = File.OpenRead(Path);
                 var Oferta = (RequestForQuotationType)xs.Deserialize(wr);
                 wr.Close();
 

@@ -137,7 +137,7 @@ namespace RalleTec.Tests
             {
                 ["NumeroOferta"] = "OF1", ["FechaOferta"] = "10/02/2026", ["Observaciones"] = "Urgente", ["MONEDA_Abreviatura"] = "EUR", ["CantidadLineas"] = "1",
                 ["FechaValidez"] = "10/03/2026", ["PlazoEntrega"] = "15 dias", ["SuReferencia"] = "SOL-9", ["FechaSolicitud"] = "01/02/2026",
-                ["CLIENTE_CodigoProveedor"] = "P-1", ["PARAGENE_RazonSocial"] = "Ralle SL", ["PARAGENE_Poblacion"] = "Bilbao", ["PARAGENE_CodigoPostal"] = "48001",
+                ["CLIENTE_CodigoProveedor"] = "P-1", ["PARAGENE_RazonSocial"] = "Ferretería Núñez S.L.", ["PARAGENE_Poblacion"] = "Bilbao", ["PARAGENE_CodigoPostal"] = "48001",
                 ["PARAGENE_Provincia"] = "Bizkaia", ["PARAGENE_Direccion"] = "Gran Via 1", ["PARAGENE_CIF"] = "B11111111", ["PARAGENE_PersonaContacto"] = "Ane",
                 ["CodigoCliente"] = "C-7", ["Nombre"] = "Cliente", ["Poblacion"] = "Madrid", ["CodigoPostal"] = "28001", ["Provincia"] = "Madrid",
                 ["Direccion"] = "Sol 2", ["Pais"] = "ES", ["RazonSocial"] = "Cliente SA", ["CLIENTE_CIF"] = "A22222222", ["PersonaContacto"] = "Luis",
@@ -171,7 +171,7 @@ namespace RalleTec.Tests
             Assert.Equal("10/02/2026", leido["FechaOferta"]);
             Assert.Equal("10/03/2026", leido["FechaValidez"]);
             Assert.Equal("1", leido["CantidadLineas"]);
-            Assert.Equal("Ralle SL", leido["RazonSocial"]);
+            Assert.Equal("Ferretería Núñez S.L.", leido["RazonSocial"]);
             Assert.Equal("B11111111", leido["CIF"]);
             Assert.Equal("C-7", leido["DESTINATARIO_CodigoCliente"]);
             Assert.Equal("Cliente SA", leido["DESTINATARIO_RazonSocial"]);
@@ -209,7 +209,7 @@ namespace RalleTec.Tests
             var cabecera = new Dictionary<string, string>
             {
                 ["NumeroSolicitud"] = "SOL-9", ["Fecha"] = "01/02/2026", ["Hora"] = "09:30", ["FechaLimite"] = "15/02/2026", ["Observaciones"] = "Plazo corto",
-                ["CantidadLineas"] = "1", ["PlazoEntrega"] = "10 dias", ["PARAGENE_RazonSocial"] = "Ralle SL", ["PARAGENE_Poblacion"] = "Bilbao",
+                ["CantidadLineas"] = "1", ["PlazoEntrega"] = "10 dias", ["PARAGENE_RazonSocial"] = "Ferretería Núñez S.L.", ["PARAGENE_Poblacion"] = "Bilbao",
                 ["PARAGENE_CodigoPostal"] = "48001", ["PARAGENE_Provincia"] = "Bizkaia", ["PARAGENE_Direccion"] = "Gran Via 1", ["PARAGENE_CIF"] = "B11111111",
                 ["PARAGENE_PersonaContacto"] = "Ane", ["CodigoProveedor"] = "P-1", ["Nombre"] = "Proveedor", ["Poblacion"] = "Vigo", ["CodigoPostal"] = "36201",
                 ["Provincia"] = "Pontevedra", ["Direccion"] = "Porto 3", ["Pais"] = "ES", ["RazonSocial"] = "Proveedor SL", ["PROVEEDR_CIF"] = "B33333333",
@@ -226,13 +226,14 @@ namespace RalleTec.Tests
             string ruta = Path.Combine(Programa.CarpetaTemporal(), "solicitud.xml");
 
             Assert.Equal("", gne.GenerarDocumentoSolicitudOfertaUBL(ruta, Texto(cabecera, Environment.NewLine), Texto(linea, "·"), $"SOL-9;{plano}"));
+            Assert.StartsWith("09:30:00", System.Xml.Linq.XDocument.Load(ruta).Root.Element(System.Xml.Linq.XName.Get("IssueTime", "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")).Value);
             Assert.Equal("", gne.ImportarDocumentoSolicitudOfertaUBL(ruta, out string datosCabecera, out string datosLineas, out string adjuntos));
 
             var leido = datosCabecera.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Select(l => l.Split('=')).ToDictionary(p => p[0], p => p[1]);
             Assert.Equal("SOL-9", leido["NumeroSolicitud"]);
             Assert.Equal("01/02/2026", leido["Fecha"]);
             Assert.Equal("15/02/2026", leido["FechaLimite"]);
-            Assert.Equal("Ralle SL", leido["RazonSocial"]);
+            Assert.Equal("Ferretería Núñez S.L.", leido["RazonSocial"]);
             Assert.Equal("P-1", leido["DESTINATARIO_CodigoProveedor"]);
             Assert.Equal("B33333333", leido["DESTINATARIO_CIF"]);
             Assert.Equal("R-1", leido["CodigoDireccionEnvio"]);
