@@ -32,8 +32,8 @@ namespace RalleTec
         }
 
         /// <summary>
-        /// Una página del tamaño indicado (un nombre de PageSize: "A4", "LETTER"...) con la imagen
-        /// asignada, ajustada a la página.
+        /// Una página del tamaño indicado (un tamaño de la serie A como "A4" o "A3", o "ancho alto"
+        /// en puntos como "612 792") con la imagen asignada, ajustada a la página.
         /// </summary>
         public bool CrearPDF(string PathArchivoPDF, string Formato, out string MsgError)
         {
