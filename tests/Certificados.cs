@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
@@ -119,15 +120,30 @@ crlDistributionPoints = URI:http://127.0.0.1:{puerto}/ca.crl
             new Thread(ServirCrl) { IsBackground = true }.Start();
         }
 
+        /// <summary>
+        /// Now and then Mono's store gives a fresh key back without its private key; such a
+        /// signer could not sign, so it leaves the store and is made again.
+        /// </summary>
         X509Certificate2 Firmante(string nombre, string fechas)
         {
-            Openssl($"req -newkey rsa:2048 -nodes -keyout {nombre}.key -out {nombre}.csr -subj /CN={nombre}");
-            Openssl($"ca -batch -config ca.cnf -in {nombre}.csr -out {nombre}.crt -extensions firmante -notext {fechas}");
-            Openssl($"pkcs12 -export -inkey {nombre}.key -in {nombre}.crt -out {nombre}.pfx -passout pass:{ClavePfx} " +
-                    "-keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
-            Programa.Ejecutar("certmgr", $"-importKey -c -p {ClavePfx} My {nombre}.pfx", Carpeta);
-            Programa.Ejecutar("certmgr", $"-add -c My {nombre}.crt", Carpeta);
-            return new X509Certificate2(Path.Combine(Carpeta, nombre + ".crt"));
+            while (true)
+            {
+                Openssl($"req -newkey rsa:2048 -nodes -keyout {nombre}.key -out {nombre}.csr -subj /CN={nombre}");
+                Openssl($"ca -batch -config ca.cnf -in {nombre}.csr -out {nombre}.crt -extensions firmante -notext {fechas}");
+                Openssl($"pkcs12 -export -inkey {nombre}.key -in {nombre}.crt -out {nombre}.pfx -passout pass:{ClavePfx} " +
+                        "-keypbe PBE-SHA1-3DES -certpbe PBE-SHA1-3DES -macalg sha1");
+                Programa.Ejecutar("certmgr", $"-importKey -c -p {ClavePfx} My {nombre}.pfx", Carpeta);
+                Programa.Ejecutar("certmgr", $"-add -c My {nombre}.crt", Carpeta);
+                var certificado = new X509Certificate2(Path.Combine(Carpeta, nombre + ".crt"));
+                var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
+                store.Open(OpenFlags.ReadOnly);
+                bool conClave = store.Certificates.Find(X509FindType.FindByThumbprint, certificado.Thumbprint, false)
+                    .Cast<X509Certificate2>().Any(c => c.HasPrivateKey);
+                store.Close();
+                if (conClave)
+                    return certificado;
+                Quitar(StoreName.My, certificado);
+            }
         }
 
         void Openssl(string argumentos) => Programa.Ejecutar("openssl", argumentos, Carpeta);

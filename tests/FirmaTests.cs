@@ -111,6 +111,7 @@ namespace RalleTec.Tests
             Assert.Equal("El certificado está expirado", error);
             Assert.False(ticketBai.EsCertificadoTBAIValido(certificados.Revocado.Thumbprint, out fecha, out error));
             Assert.StartsWith("El certificado está revocado: Revocado el ", error);
+            Assert.EndsWith("KeyCompromise)", error);
         }
     }
 }

@@ -75,7 +75,7 @@ namespace RalleTec.Utiles
                         motivo = "Revocado el " + revocado.RevocationDate.ToLocalTime().ToString();
                         Asn1OctetString razon = revocado.GetExtensionValue(X509Extensions.ReasonCode);
                         if (razon != null)
-                            motivo += " (" + CrlReason.GetInstance(X509ExtensionUtilities.FromExtensionValue(razon)) + ")";
+                            motivo += " (" + new CrlReason(DerEnumerated.GetInstance(X509ExtensionUtilities.FromExtensionValue(razon))) + ")";
                         return true;
                     }
                 }
