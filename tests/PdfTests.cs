@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
@@ -111,7 +110,6 @@ namespace RalleTec.Tests
         [Fact]
         public void MSWordAPDFConElSustitutoDeWord()
         {
-            Assembly.Load("WordStandIn");
             string docx = Ruta("carta.docx");
             using (var documento = WordprocessingDocument.Create(docx, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
             {

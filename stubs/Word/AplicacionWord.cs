@@ -2,8 +2,8 @@
 // ("Word.Application"), which can't run here. It implements the interfaces that
 // Microsoft/Office/Interop/Word/Word.cs declares: Open reads the paragraphs of a .docx with
 // DocumentFormat.OpenXml, and ExportAsFixedFormat writes their text into a PDF, one paragraph a
-// line. Layout, fonts, images and every other format are left out. The tests load it;
-// the library does not reference it.
+// line. Layout, fonts, images and every other format are left out. Mono's CreateObject finds it
+// only beside the program (the tests' output folder has it); the library does not reference it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
