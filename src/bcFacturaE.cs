@@ -55,7 +55,7 @@ namespace RalleTec
                 var directorio = System.IO.Path.GetDirectoryName(PathArchivo);
                 var nombre = System.IO.Path.GetFileNameWithoutExtension(PathArchivo);
                 var extension = System.IO.Path.GetExtension(PathArchivo);
-                var nombreSigned = directorio + "\\" + nombre + "_Signed" + extension;
+                var nombreSigned = System.IO.Path.Combine(directorio, nombre + "_Signed" + extension);
                 // Saves the document held in the same FirmaFacturaE instance that signed it, so
                 // both calls must use this one object.
                 firma.GuardarFirma(nombreSigned);

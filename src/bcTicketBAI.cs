@@ -61,7 +61,7 @@ namespace RalleTec
                 var directorio = Path.GetDirectoryName(PathArchivo);
                 var nombre = Path.GetFileNameWithoutExtension(PathArchivo);
                 var extension = Path.GetExtension(PathArchivo);
-                var nombreSigned = directorio + "\\" + nombre + "_Signed" + extension;
+                var nombreSigned = Path.Combine(directorio, nombre + "_Signed" + extension);
                 GuardarFirma(nombreSigned);
             }
             return proceso;

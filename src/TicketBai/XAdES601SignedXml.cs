@@ -16,6 +16,8 @@ namespace RalleTec.TicketBai
         private const string ECC = "1.2.840.10045.2.1";
 
         private XmlDocument signatureDocument;
+        // The prefix of ComputeSignature(prefix) while its references are digested.
+        private string signaturePrefix;
 
         public XAdES601SignedXml()
             : base()
@@ -68,7 +70,11 @@ namespace RalleTec.TicketBai
             if (this.Signature.KeyInfo != null)
             {
                 XmlElement keyInfoElement;
-                XmlNodeList keyInfoNodes = this.Signature.KeyInfo.GetXml().SelectNodes(".", namespaceManager);
+                XmlElement keyInfoXml = this.Signature.KeyInfo.GetXml();
+                // Digested in the prefixed form that GetXml(prefix) will emit.
+                if (!string.IsNullOrEmpty(signaturePrefix))
+                    SetPrefix(signaturePrefix, keyInfoXml);
+                XmlNodeList keyInfoNodes = keyInfoXml.SelectNodes(".", namespaceManager);
                 keyInfoElement = keyInfoNodes.FindNode("Id", idValue);
                 if (keyInfoElement != null)
                 {
@@ -108,9 +114,8 @@ namespace RalleTec.TicketBai
                 return this;
             }
 
-            // Any location other than "Interna" requires the private key to be an
-            // RSACryptoServiceProvider, or this cast throws.
-            RSACryptoServiceProvider privateKey = (RSACryptoServiceProvider)certificadoFirma.PrivateKey;
+            // Any location other than "Interna" signs with the certificate's PrivateKey as it is.
+            AsymmetricAlgorithm privateKey = certificadoFirma.PrivateKey;
             this.SigningKey = privateKey;
             this.Signature.Id = SchemaUtils.FormatId("Signature");
             this.Signature.SignedInfo.Id = SchemaUtils.FormatId("Signature", "SignedInfo");
@@ -121,8 +126,8 @@ namespace RalleTec.TicketBai
         public XAdES601SignedXml SetInfoFirma(X509Certificate2 certificadoFirma, X509Chain cadena, string urlPoliticaFirma, string descripcionPoliticaFirma,
             string algoritmoPoliticaFirma, byte[] valorHashPoliticaFirma, string algoritmoFirma)
         {
-            System.Security.Cryptography.RSA rsaPublic = (System.Security.Cryptography.RSA)certificadoFirma.PublicKey.Key;
-            System.Security.Cryptography.RSA rsaPrivate = (System.Security.Cryptography.RSA)certificadoFirma.PrivateKey;
+            // Null for a DSA or elliptic-curve certificate.
+            System.Security.Cryptography.RSA rsaPublic = certificadoFirma.GetRSAPublicKey();
             this.Signature.KeyInfo = new KeyInfo();
             this.Signature.KeyInfo.Id = SchemaUtils.FormatId("Certificate");
 
@@ -132,7 +137,10 @@ namespace RalleTec.TicketBai
                 this.Signature.KeyInfo.AddClause(new KeyInfoX509Data(e.Current.Certificate));
             }
 
-            this.Signature.KeyInfo.AddClause(new RSAKeyValue(rsaPrivate));
+            // Only an RSA key adds its KeyValue (the public part); any other key is identified by
+            // its X509Data.
+            if (rsaPublic != null)
+                this.Signature.KeyInfo.AddClause(new RSAKeyValue(rsaPublic));
 
             // Signs the KeyInfo element by its Id, so the certificate data is covered by the
             // signature.
@@ -241,7 +249,9 @@ namespace RalleTec.TicketBai
             // Reference digests are written into SignedInfo, so they must be filled in before
             // SignedInfo itself is hashed. The base method is private and is reached by
             // reflection.
+            signaturePrefix = prefix;
             BuildDigestedReferences();
+            signaturePrefix = null;
 
             AsymmetricAlgorithm key = SigningKey;
             /* Let's see if the key corresponds with the SignatureMethod */
@@ -315,6 +325,10 @@ namespace RalleTec.TicketBai
             // Whitespace is kept so the canonical bytes match what is serialized.
             document.PreserveWhitespace = true;
             XmlElement element = this.SignedInfo.GetXml();
+            // Declares the namespaces in scope where the signature goes, which the verifier's
+            // inclusive canonical form of SignedInfo carries too.
+            if (signatureDocument != null)
+                element = TicketBaiXsdSchemas.FixupNamespaces(signatureDocument, element);
             document.AppendChild(document.ImportNode(element, true));
             Transform canonicalizingTransform = this.SignedInfo.CanonicalizationMethodObject;
             // The prefix is applied before canonicalization, so the digest covers the prefixed
