@@ -59,7 +59,7 @@ namespace RalleTec
                                 Emisor = item.applicationsub,
                                 Receptor = item.application,
                                 Fecha = item.date.Date,                                
-                                Hora = DateTime.Parse("30/12/1899 " + item.date.ToShortTimeString()),
+                                Hora = new DateTime(1899, 12, 30, item.date.Hour, item.date.Minute, item.date.Second),
                                 Dominio = item.domain,
                                 Id = item.id,
                                 SubId = item.idsub,
@@ -162,7 +162,7 @@ namespace RalleTec
 
                     EBIBrokerWebServiceV2Client eBIBrokerWebServiceClient = new EBIBrokerWebServiceV2Client(binding, address);
                     ServicioEDICOM.ebiDocumentWS[] documentos = eBIBrokerWebServiceClient.subscriptionWS("", usuario, claveAcceso, dominio, usuario, esquema, "", new string[] { referencia });
-                    if (documentos != null)
+                    if (documentos != null && documentos.Length > 0)
                     {
                         foreach (var doc in documentos)
                         {
@@ -171,8 +171,8 @@ namespace RalleTec
                             // array throws and is caught below.
                             File.WriteAllBytes(pathDocumento, doc.messages[0].message);
                         }
-                        // An empty string means success; an empty non-null array also lands here
-                        // without writing a file.
+                        // An empty string means success; no document at all is answered below as
+                        // an error.
                         return respuesta;
                     }
                     else

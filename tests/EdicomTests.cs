@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using RalleTec;
 using Xunit;
 
@@ -40,7 +43,13 @@ namespace RalleTec.Tests
             Assert.True(int.Parse(id1) > 0, id1);
             Assert.True(int.Parse(id2) > int.Parse(id1), id2);
 
-            var lista = ListaDeB().OrderBy(d => d.Referencia).ToList();
+            DateTime despues = DateTime.Now;
+            // Listed under a culture whose dates put the month first.
+            CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            List<DocumentoEDICOM> lista;
+            try { lista = ListaDeB().OrderBy(d => d.Referencia).ToList(); }
+            finally { Thread.CurrentThread.CurrentCulture = cultura; }
             Assert.Equal(new[] { "REF1", "REF2" }, lista.Select(d => d.Referencia));
             Assert.Equal(new[] { id1, id2 }, lista.Select(d => d.Id));
             Assert.Equal(new[] { 3, 2 }, lista.Select(d => d.Tamanio));
@@ -52,7 +61,7 @@ namespace RalleTec.Tests
                 Assert.Equal("0", d.Tipo);
                 Assert.Equal(antes.Date, d.Fecha);
                 Assert.Equal(new DateTime(1899, 12, 30), d.Hora.Date);
-                Assert.Equal(antes.Hour, d.Hora.Hour);
+                Assert.InRange(d.Hora, new DateTime(1899, 12, 30).Add(antes.TimeOfDay).AddSeconds(-1), new DateTime(1899, 12, 30).Add(despues.TimeOfDay));
             });
             Assert.Empty(edicom.ObtenerListaDocumentos(servidor.Url, "A", "claveA", dominio, "ESQ", out string error));
         }
