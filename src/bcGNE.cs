@@ -1685,7 +1685,8 @@ namespace RalleTec
             try
             {
                 XmlSerializer xs = new XmlSerializer(typeof(QuotationType));
-                FileStream wr = File.OpenRead(Path);
+                // Read whole, so the file is not left open when deserializing throws.
+                MemoryStream wr = new MemoryStream(File.ReadAllBytes(Path));
                 var Oferta = (QuotationType)xs.Deserialize(wr);
                 wr.Close();
 
@@ -2534,7 +2535,8 @@ namespace RalleTec
             try
             {
                 XmlSerializer xs = new XmlSerializer(typeof(RequestForQuotationType));
-                FileStream wr = File.OpenRead(Path);
+                // Read whole, so the file is not left open when deserializing throws.
+                MemoryStream wr = new MemoryStream(File.ReadAllBytes(Path));
                 var Oferta = (RequestForQuotationType)xs.Deserialize(wr);
                 wr.Close();
 
