@@ -149,6 +149,8 @@ namespace RalleTec
             catch (Exception ex)
             {
                 MsgError = ex.Message;
+                // Releases the output file; disposing a document already closed does nothing.
+                Documento?.Dispose();
                 return false;
             }
         }
@@ -962,6 +964,7 @@ namespace RalleTec
                     // adding the 0.2 margin and rounding to two places gives 10.13.
                     retWidth = (double)(((TextRenderer.MeasureText(text, fontStyle).Width / (double)7) * 256) - 18) / 256;
                     retWidth = (double)decimal.Round((decimal)retWidth + (decimal)0.2, 2);
+                    fontStyle.Dispose();
                 }
             }
 
