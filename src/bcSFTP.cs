@@ -4,6 +4,10 @@ using Renci.SshNet;
 using System.Text.RegularExpressions;
 using Renci.SshNet.Sftp;
 using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Renci.SshNet.Common;
 
 namespace RalleTec
 {
@@ -41,6 +45,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             DownloadFile(client, pathArchivoOrigen, pathArchivoDestino);
                             client.Disconnect();
@@ -60,6 +65,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             DownloadFile(client, pathArchivoOrigen, pathArchivoDestino);
                             client.Disconnect();
@@ -99,6 +105,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             // The returned list has one "remote=local" line per file, so callers
                             // can see exactly which files were copied.
@@ -118,6 +125,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             listaArchivosDescargados = DownloadDirectory(client, pathOrigen, pathDestino);
                             client.Disconnect();
@@ -154,6 +162,7 @@ namespace RalleTec
                 {
                     try
                     {
+                        client.HostKeyReceived += CheckHostKey;
                         client.Connect();
                         DeleteFile(client, pathArchivo);
                         client.Disconnect();
@@ -171,6 +180,7 @@ namespace RalleTec
                 {
                     try
                     {
+                        client.HostKeyReceived += CheckHostKey;
                         client.Connect();
                         DeleteFile(client, pathArchivo);
                         client.Disconnect();
@@ -203,6 +213,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             UploadFile(client, pathArchivoOrigen, pathDestino);
                             client.Disconnect();
@@ -220,6 +231,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             UploadFile(client, pathArchivoOrigen, pathDestino);
                             client.Disconnect();
@@ -260,6 +272,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             UploadFile(client, pathArchivoOrigen, pathDestino);
                             client.Disconnect();
@@ -277,6 +290,7 @@ namespace RalleTec
                     {
                         try
                         {
+                            client.HostKeyReceived += CheckHostKey;
                             client.Connect();
                             UploadFile(client, pathArchivoOrigen, pathDestino);
                             client.Disconnect();
@@ -312,6 +326,7 @@ namespace RalleTec
                 {
                     try
                     {
+                        client.HostKeyReceived += CheckHostKey;
                         client.Connect();
                         CreateDirectory(client, pathCarpeta);
                         client.Disconnect();
@@ -329,6 +344,7 @@ namespace RalleTec
                 {
                     try
                     {
+                        client.HostKeyReceived += CheckHostKey;
                         client.Connect();
                         CreateDirectory(client, pathCarpeta);
                         client.Disconnect();
@@ -361,7 +377,7 @@ namespace RalleTec
             {
                 if (!file.IsDirectory && !file.IsSymbolicLink)
                 {
-                    string path = Path.Combine(destination, file.Name);
+                    string path = GetLocalPath(destination, file.Name);
                     DownloadFile(client, file.FullName, path);
 
                     listaArchivos += file.FullName + "=" + path + Environment.NewLine;
@@ -372,7 +388,7 @@ namespace RalleTec
                     {
                         // The local subfolder is created before recursing so DownloadFile has a
                         // place to write into.
-                        var directory = Directory.CreateDirectory(Path.Combine(destination, file.Name));
+                        var directory = Directory.CreateDirectory(GetLocalPath(destination, file.Name));
                         listaArchivos += DownloadDirectory(client, file.FullName, directory.FullName, recursive) + Environment.NewLine;
                     }
                 }
@@ -381,15 +397,35 @@ namespace RalleTec
         }
 
         /// <summary>
-        /// OpenWrite does not truncate an existing file: a shorter download over a longer file
-        /// leaves old bytes at the end. DescargarArchivo avoids this by refusing existing targets,
-        /// but DownloadDirectory does not check.
+        /// The local path for a name that the server lists, refused when it would land outside the
+        /// destination folder ("\" counts as a separator too, as on Windows).
+        /// </summary>
+        internal string GetLocalPath(string destination, string name)
+        {
+            string path = Path.Combine(destination, name);
+            string carpeta = Path.GetFullPath(destination.Replace('\\', '/')).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            if (!Path.GetFullPath(path.Replace('\\', '/')).StartsWith(carpeta, StringComparison.Ordinal))
+                throw new IOException("El archivo remoto " + name + " queda fuera de la carpeta de destino.");
+            return path;
+        }
+
+        /// <summary>
+        /// An existing file is overwritten whole (DescargarArchivo refuses existing targets, but
+        /// DownloadDirectory does not). A failed download leaves no partial file behind.
         /// </summary>
         internal void DownloadFile(SftpClient client, string pathArchivo, string pathDestino)
         {
-            using (Stream file = File.OpenWrite(pathDestino))
+            try
             {
-                client.DownloadFile(pathArchivo, file);
+                using (Stream file = File.Create(pathDestino))
+                {
+                    client.DownloadFile(pathArchivo, file);
+                }
+            }
+            catch
+            {
+                File.Delete(pathDestino);
+                throw;
             }
         }
 
@@ -409,6 +445,60 @@ namespace RalleTec
         internal void CreateDirectory(SftpClient client, string pathCarpeta)
         {
             client.CreateDirectory(pathCarpeta);
+        }
+
+        /// <summary>
+        /// Checks the server's host key against the user's known_hosts (.ssh/known_hosts in the
+        /// user's profile, OpenSSH's file and format). A host not yet listed is trusted and added;
+        /// a listed host must present one of its listed keys, or the connection is refused.
+        /// </summary>
+        internal void CheckHostKey(object sender, HostKeyEventArgs e)
+        {
+            ConnectionInfo info = ((BaseClient)sender).ConnectionInfo;
+            string host = (info.Port == 22 ? info.Host : "[" + info.Host + "]:" + info.Port).ToLowerInvariant();
+            string clave = Convert.ToBase64String(e.HostKey);
+            string carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".ssh");
+            string knownHosts = Path.Combine(carpeta, "known_hosts");
+            bool listado = false;
+            if (File.Exists(knownHosts))
+            {
+                foreach (string linea in File.ReadAllLines(knownHosts))
+                {
+                    string[] campos = linea.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                    if (campos.Length >= 3 && campos[0].Split(',').Any(nombre => HostMatches(nombre, host)))
+                    {
+                        listado = true;
+                        if (campos[2] == clave)
+                        {
+                            e.CanTrust = true;
+                            return;
+                        }
+                    }
+                }
+            }
+            e.CanTrust = !listado;
+            if (!listado)
+            {
+                // The key starts with its type ("ssh-rsa", ...) after a 4-byte length.
+                string tipo = Encoding.ASCII.GetString(e.HostKey, 4, e.HostKey[0] << 24 | e.HostKey[1] << 16 | e.HostKey[2] << 8 | e.HostKey[3]);
+                Directory.CreateDirectory(carpeta);
+                File.AppendAllText(knownHosts, host + " " + tipo + " " + clave + "\n");
+            }
+        }
+
+        /// <summary>
+        /// A known_hosts name is the host itself or, hashed, "|1|salt|hash": the HMAC-SHA1 of the
+        /// host keyed with the salt.
+        /// </summary>
+        internal bool HostMatches(string nombre, string host)
+        {
+            string[] partes = nombre.Split('|');
+            if (!nombre.StartsWith("|1|") || partes.Length != 4)
+                return string.Equals(nombre, host, StringComparison.OrdinalIgnoreCase);
+            using (HMACSHA1 hmac = new HMACSHA1(Convert.FromBase64String(partes[2])))
+            {
+                return Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes(host))) == partes[3];
+            }
         }
 
         internal int GetPortNumber(string host)

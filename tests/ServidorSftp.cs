@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace RalleTec.Tests
@@ -8,7 +9,7 @@ namespace RalleTec.Tests
     /// <summary>
     /// Debian's OpenSSH server on 127.0.0.1 and a free port, with its own sshd_config and host
     /// key, for a test account whose password and RSA key (PEM) are made here. Stopped by its
-    /// pid at the end.
+    /// pid at the end, when its host key leaves the user's known_hosts.
     /// </summary>
     public sealed class ServidorSftp : IDisposable
     {
@@ -18,12 +19,16 @@ namespace RalleTec.Tests
         public string Remota => Path.Combine(Carpeta, "remoto");
         public string ClavePrivada => Path.Combine(Carpeta, "cliente_rsa");
         public string Host { get; }
+        public string HostConocido { get; }
+        public static string KnownHosts => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".ssh", "known_hosts");
         readonly Process sshd;
 
         public ServidorSftp()
         {
             int puerto = Programa.PuertoLibre();
             Host = $"127.0.0.1:{puerto}/";
+            HostConocido = $"[127.0.0.1]:{puerto}";
+            OlvidarClave();
             try { Programa.Ejecutar("id", Usuario); }
             catch (InvalidOperationException) { Programa.Ejecutar("useradd", $"-m -s /bin/sh {Usuario}"); }
             string resumen = Programa.Ejecutar("openssl", $"passwd -6 {Clave}").Trim();
@@ -52,10 +57,17 @@ Subsystem sftp internal-sftp
             Programa.EsperarPuerto(puerto);
         }
 
+        public void OlvidarClave()
+        {
+            if (File.Exists(KnownHosts))
+                File.WriteAllLines(KnownHosts, File.ReadAllLines(KnownHosts).Where(l => !l.StartsWith(HostConocido + " ")));
+        }
+
         public void Dispose()
         {
             sshd.Kill();
             sshd.WaitForExit();
+            OlvidarClave();
         }
     }
 

@@ -54,6 +54,7 @@ namespace RalleTec.Tests
             File.WriteAllText(Path.Combine(carpetaRemota, "sub", "tres.txt"), "3");
             string carpetaLocal = Path.Combine(local, "copia");
             Directory.CreateDirectory(carpetaLocal);
+            File.WriteAllText(Path.Combine(carpetaLocal, "uno.txt"), "un contenido anterior más largo");
 
             Assert.True(sftp.DescargarDirectorio(servidor.Host, ServidorSftp.Usuario, servidor.Clave, carpetaRemota, carpetaLocal, out string lista, out error), error);
             Assert.Equal(new[] { "dos.txt", "uno.txt" }, Directory.GetFileSystemEntries(carpetaLocal).Select(Path.GetFileName).OrderBy(n => n));
@@ -73,6 +74,28 @@ namespace RalleTec.Tests
         }
 
         [Fact]
+        public void RechazaUnServidorConOtraClave()
+        {
+            // The first connection adds the server's host key to the user's known_hosts.
+            Assert.True(sftp.CrearCarpeta(servidor.Host, ServidorSftp.Usuario, servidor.Clave, Remoto("conocido"), out string error), error);
+            string[] claveHost = File.ReadAllText(Path.Combine(servidor.Carpeta, "host_rsa.pub")).Split(' ');
+            Assert.Contains($"{servidor.HostConocido} {claveHost[0]} {claveHost[1]}", File.ReadAllLines(ServidorSftp.KnownHosts));
+
+            servidor.OlvidarClave();
+            File.AppendAllText(ServidorSftp.KnownHosts, servidor.HostConocido + " " + File.ReadAllText(servidor.ClavePrivada + ".pub"));
+            try
+            {
+                Assert.False(sftp.SubirArchivo(servidor.Host, ServidorSftp.Usuario, servidor.Clave, Local("i.txt", "x"), Remoto("i.txt"), out error));
+                Assert.StartsWith("Error", error);
+                Assert.False(File.Exists(Remoto("i.txt")));
+            }
+            finally
+            {
+                servidor.OlvidarClave();
+            }
+        }
+
+        [Fact]
         public void ErroresQueComprueba()
         {
             string existente = Local("existe.txt", "local");
@@ -80,10 +103,26 @@ namespace RalleTec.Tests
             Assert.StartsWith("Error", error);
             Assert.Equal("local", File.ReadAllText(existente));
 
+            // A missing remote file leaves no local file behind.
+            string destino = Path.Combine(local, "no-descargado.txt");
+            Assert.False(sftp.DescargarArchivo(servidor.Host, ServidorSftp.Usuario, servidor.Clave, Remoto("no-existe.txt"), destino, out error));
+            Assert.StartsWith("Error", error);
+            Assert.False(File.Exists(destino));
+
+            // A listed name that leads out of the destination folder is not written there.
+            string carpetaRemota = Remoto("salida");
+            Directory.CreateDirectory(carpetaRemota);
+            Programa.Ejecutar("touch", "'..\\fuera.txt'", carpetaRemota);
+            string carpetaLocal = Path.Combine(local, "salida");
+            Directory.CreateDirectory(carpetaLocal);
+            Assert.False(sftp.DescargarDirectorio(servidor.Host, ServidorSftp.Usuario, servidor.Clave, carpetaRemota, carpetaLocal, out string lista, out error));
+            Assert.StartsWith("Error", error);
+            Assert.False(File.Exists(Path.Combine(local, "fuera.txt")));
+
             Assert.False(sftp.SubirArchivo(servidor.Host, ServidorSftp.Usuario, servidor.Clave, Path.Combine(local, "no-existe.txt"), Remoto("n.txt"), out error));
             Assert.StartsWith("Error", error);
 
-            Assert.False(sftp.DescargarDirectorio(servidor.Host, ServidorSftp.Usuario, servidor.Clave, servidor.Remota, Path.Combine(local, "no-existe"), out string lista, out error));
+            Assert.False(sftp.DescargarDirectorio(servidor.Host, ServidorSftp.Usuario, servidor.Clave, servidor.Remota, Path.Combine(local, "no-existe"), out lista, out error));
             Assert.StartsWith("Error", error);
 
             Assert.False(sftp.SubirArchivo(servidor.Host, ServidorSftp.Usuario, "clave-incorrecta", existente, Remoto("m.txt"), out error));
