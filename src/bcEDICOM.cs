@@ -34,8 +34,8 @@ namespace RalleTec
                 binding.MessageEncoding = WSMessageEncoding.Mtom;
                 // Both limits are int.MaxValue; the binding needs MaxBufferSize equal to
                 // MaxReceivedMessageSize while buffered, or construction of the channel fails.
-                binding.MaxReceivedMessageSize = 2147483647;
-                binding.MaxBufferPoolSize = 2147483647;
+                binding.MaxReceivedMessageSize = int.MaxValue;
+                binding.MaxBufferPoolSize = int.MaxValue;
                 binding.MaxBufferSize = int.MaxValue;
                 EndpointAddress address = new EndpointAddress(urlServicio);
 
@@ -105,8 +105,8 @@ namespace RalleTec
 
                     BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                     binding.MessageEncoding = WSMessageEncoding.Mtom;
-                    binding.MaxReceivedMessageSize = 2147483647;
-                    binding.MaxBufferPoolSize = 2147483647;
+                    binding.MaxReceivedMessageSize = int.MaxValue;
+                    binding.MaxBufferPoolSize = int.MaxValue;
                     binding.MaxBufferSize = int.MaxValue;
                     EndpointAddress address = new EndpointAddress(urlServicio);
 
@@ -155,8 +155,8 @@ namespace RalleTec
 
                     BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                     binding.MessageEncoding = WSMessageEncoding.Mtom;
-                    binding.MaxReceivedMessageSize = 2147483647;
-                    binding.MaxBufferPoolSize = 2147483647;
+                    binding.MaxReceivedMessageSize = int.MaxValue;
+                    binding.MaxBufferPoolSize = int.MaxValue;
                     binding.MaxBufferSize = int.MaxValue;
                     EndpointAddress address = new EndpointAddress(urlServicio);
 
@@ -199,8 +199,8 @@ namespace RalleTec
 
                 BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 binding.MessageEncoding = WSMessageEncoding.Mtom;
-                binding.MaxReceivedMessageSize = 2147483647;
-                binding.MaxBufferPoolSize = 2147483647;
+                binding.MaxReceivedMessageSize = int.MaxValue;
+                binding.MaxBufferPoolSize = int.MaxValue;
                 binding.MaxBufferSize = int.MaxValue;
                 EndpointAddress address = new EndpointAddress(urlServicio);
 
@@ -236,8 +236,8 @@ namespace RalleTec
 
                 BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 binding.MessageEncoding = WSMessageEncoding.Mtom;
-                binding.MaxReceivedMessageSize = 2147483647;
-                binding.MaxBufferPoolSize = 2147483647;
+                binding.MaxReceivedMessageSize = int.MaxValue;
+                binding.MaxBufferPoolSize = int.MaxValue;
                 binding.MaxBufferSize = int.MaxValue;
                 EndpointAddress address = new EndpointAddress(urlServicio);
 
