@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
+using System.Security.Cryptography.X509Certificates;
+using RalleTec.Utiles;
 
 namespace RalleTec
 {
@@ -25,8 +28,8 @@ namespace RalleTec
             FirmaFacturaE firma = new FirmaFacturaE();
 
             // Carga un certificado a partir de la Huella digital
-            Utiles.Utils utilidades = new Utiles.Utils();
-            System.Security.Cryptography.X509Certificates.X509Certificate2 certificado = utilidades.ObtenerCertificado(HuellaDigital);
+            Utils utilidades = new Utils();
+            X509Certificate2 certificado = utilidades.ObtenerCertificado(HuellaDigital);
 
             if (certificado == null)
             {
@@ -34,12 +37,12 @@ namespace RalleTec
                 return false;
             }
             // Carga la cadena de autoridades de certificación
-            System.Security.Cryptography.X509Certificates.X509Chain X509chain = new System.Security.Cryptography.X509Certificates.X509Chain();
-            X509chain.ChainPolicy.RevocationFlag = System.Security.Cryptography.X509Certificates.X509RevocationFlag.EntireChain;
+            X509Chain X509chain = new X509Chain();
+            X509chain.ChainPolicy.RevocationFlag = X509RevocationFlag.EntireChain;
             // NoCheck online to speed up signature process
-            X509chain.ChainPolicy.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
+            X509chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
             X509chain.ChainPolicy.UrlRetrievalTimeout = new TimeSpan(0, 0, 30);
-            X509chain.ChainPolicy.VerificationFlags = System.Security.Cryptography.X509Certificates.X509VerificationFlags.NoFlag;
+            X509chain.ChainPolicy.VerificationFlags = X509VerificationFlags.NoFlag;
             // Revocation checking is off, so this verifies only the trust path and dates. The
             // built chain is handed to the signer.
             if (!X509chain.Build(certificado))
@@ -52,10 +55,10 @@ namespace RalleTec
             // Guarda la firma del documento
             if (proceso)
             {
-                var directorio = System.IO.Path.GetDirectoryName(PathArchivo);
-                var nombre = System.IO.Path.GetFileNameWithoutExtension(PathArchivo);
-                var extension = System.IO.Path.GetExtension(PathArchivo);
-                var nombreSigned = System.IO.Path.Combine(directorio, nombre + "_Signed" + extension);
+                var directorio = Path.GetDirectoryName(PathArchivo);
+                var nombre = Path.GetFileNameWithoutExtension(PathArchivo);
+                var extension = Path.GetExtension(PathArchivo);
+                var nombreSigned = Path.Combine(directorio, nombre + "_Signed" + extension);
                 // Saves the document held in the same FirmaFacturaE instance that signed it, so
                 // both calls must use this one object.
                 firma.GuardarFirma(nombreSigned);
