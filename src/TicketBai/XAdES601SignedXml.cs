@@ -52,30 +52,25 @@ namespace RalleTec.TicketBai
 
             if (this.Signature.ObjectList.Count > 0)
             {
-                if (this.Signature.ObjectList != null && this.Signature.ObjectList.Count > 0)
+                foreach (DataObject dataObject in this.Signature.ObjectList)
                 {
-                    foreach (DataObject dataObject in this.Signature.ObjectList)
+                    XmlNodeList nodes = dataObject.GetXml().SelectNodes(".", namespaceManager);
+                    XmlElement dataElement = nodes.FindNode("Id", idValue);
+                    if (dataElement != null)
                     {
-                        XmlElement dataElement;
-                        XmlNodeList nodes = dataObject.GetXml().SelectNodes(".", namespaceManager);
-                        dataElement = nodes.FindNode("Id", idValue);
-                        if (dataElement != null)
-                        {
-                            return TicketBaiXsdSchemas.FixupNamespaces(document, dataElement);
-                        }
+                        return TicketBaiXsdSchemas.FixupNamespaces(document, dataElement);
                     }
                 }
             }
 
             if (this.Signature.KeyInfo != null)
             {
-                XmlElement keyInfoElement;
                 XmlElement keyInfoXml = this.Signature.KeyInfo.GetXml();
                 // Digested in the prefixed form that GetXml(prefix) will emit.
                 if (!string.IsNullOrEmpty(signaturePrefix))
                     SetPrefix(signaturePrefix, keyInfoXml);
                 XmlNodeList keyInfoNodes = keyInfoXml.SelectNodes(".", namespaceManager);
-                keyInfoElement = keyInfoNodes.FindNode("Id", idValue);
+                XmlElement keyInfoElement = keyInfoNodes.FindNode("Id", idValue);
                 if (keyInfoElement != null)
                 {
                     return TicketBaiXsdSchemas.FixupNamespaces(document, keyInfoElement);
@@ -115,8 +110,7 @@ namespace RalleTec.TicketBai
             }
 
             // Any location other than "Interna" signs with the certificate's PrivateKey as it is.
-            AsymmetricAlgorithm privateKey = certificadoFirma.PrivateKey;
-            this.SigningKey = privateKey;
+            this.SigningKey = certificadoFirma.PrivateKey;
             this.Signature.Id = SchemaUtils.FormatId("Signature");
             this.Signature.SignedInfo.Id = SchemaUtils.FormatId("Signature", "SignedInfo");
             this.Signature.SignedInfo.SignatureMethod = algoritmoFirma;
@@ -132,9 +126,9 @@ namespace RalleTec.TicketBai
             this.Signature.KeyInfo.Id = SchemaUtils.FormatId("Certificate");
 
             // Adds one X509Data clause per chain element, in chain order.
-            for (var e = cadena.ChainElements.GetEnumerator(); e.MoveNext();)
+            foreach (X509ChainElement element in cadena.ChainElements)
             {
-                this.Signature.KeyInfo.AddClause(new KeyInfoX509Data(e.Current.Certificate));
+                this.Signature.KeyInfo.AddClause(new KeyInfoX509Data(element.Certificate));
             }
 
             // Only an RSA key adds its KeyValue (the public part); any other key is identified by
@@ -144,7 +138,7 @@ namespace RalleTec.TicketBai
 
             // Signs the KeyInfo element by its Id, so the certificate data is covered by the
             // signature.
-            var reference = new Reference() { Uri = "#" + string.Format("{0}", this.KeyInfo.Id), DigestMethod = algoritmoFirma };
+            var reference = new Reference() { Uri = "#" + this.KeyInfo.Id, DigestMethod = algoritmoFirma };
             reference.AddTransform(new XmlDsigExcC14NTransform());
             this.Signature.SignedInfo.AddReference(reference);
             SetQualifyingPropertiesObject(certificadoFirma, urlPoliticaFirma, descripcionPoliticaFirma,
@@ -230,7 +224,7 @@ namespace RalleTec.TicketBai
             var reference = new Reference()
             {
                 Id = SchemaUtils.FormatId("SignedPropertiesID"),
-                Uri = "#" + string.Format("{0}", signedProperties.Id),
+                Uri = "#" + signedProperties.Id,
                 Type = "http://uri.etsi.org/01903#SignedProperties",
                 DigestMethod = algoritmoFirma
             };
