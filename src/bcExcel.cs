@@ -910,7 +910,7 @@ namespace RalleTec
                         // already in the list, only a wider width replaces the stored one.
                         if (AnchosColumnas.Count >= indiceColumna)
                         {
-                            double nuevoAncho = GetColumWidth(cell.Valor);
+                            double nuevoAncho = GetColumnWidth(cell.Valor);
 
                             if (AnchosColumnas[indiceColumna - 1] < nuevoAncho)
                                 AnchosColumnas[indiceColumna - 1] = nuevoAncho;
@@ -922,7 +922,7 @@ namespace RalleTec
                             // that the index lines up, and AsignarAnchoColumnas later ignores
                             // those zeros.
                             if (AnchosColumnas.Count == indiceColumna - 1)
-                                AnchosColumnas.Add(GetColumWidth(cell.Valor));
+                                AnchosColumnas.Add(GetColumnWidth(cell.Valor));
                             else
                             {
                                 int numeroItemsAgregar = indiceColumna - AnchosColumnas.Count;
@@ -932,7 +932,7 @@ namespace RalleTec
                                     AnchosColumnas.Add(0);
                                 }
 
-                                AnchosColumnas[indiceColumna - 1] = GetColumWidth(cell.Valor);
+                                AnchosColumnas[indiceColumna - 1] = GetColumnWidth(cell.Valor);
                             }
                         }
                     }
@@ -945,7 +945,7 @@ namespace RalleTec
         /// It always measures with the first font in the stylesheet, whatever style the cell uses.
         /// It returns 0 when the stylesheet has no fonts.
         /// </summary>
-        private double GetColumWidth(string text)
+        private double GetColumnWidth(string text)
         {
             double retWidth = 0;
             Fonts fonts = HojaEstilos.Elements<Fonts>().FirstOrDefault();
@@ -962,7 +962,7 @@ namespace RalleTec
                     // Pixels are converted with a 7-pixel character width and a 256ths padding
                     // adjustment. For example, 70 px gives ((70/7)*256 - 18)/256 = 9.9297, and
                     // adding the 0.2 margin and rounding to two places gives 10.13.
-                    retWidth = (double)(((TextRenderer.MeasureText(text, fontStyle).Width / (double)7) * 256) - 18) / 256;
+                    retWidth = (((TextRenderer.MeasureText(text, fontStyle).Width / (double)7) * 256) - 18) / 256;
                     retWidth = (double)decimal.Round((decimal)retWidth + (decimal)0.2, 2);
                     fontStyle.Dispose();
                 }
@@ -1001,7 +1001,7 @@ namespace RalleTec
 
                 if (colIni != null && colFin != null)
                 {
-                    if ((int)colIni <= indiceColumna && indiceColumna <= colFin)
+                    if (colIni <= indiceColumna && indiceColumna <= colFin)
                         dentroReferencia = true;
                 }
 
