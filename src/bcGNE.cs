@@ -519,18 +519,13 @@ namespace RalleTec
 
             try
             {
-                String EstadoDocumento = "";
                 CegaiaDll.DackInterface oDack = new DackInterface();
 
                 if (oDack.Login(Usuario, Clave))
                 {
-                    EventResponse oEvento = new EventResponse();
+                    EventResponse oEvento = oDack.EventQuery(NumeroDocumento);
 
-                    oEvento = oDack.EventQuery(NumeroDocumento);
-
-                    EstadoDocumento = oEvento.getSuperStatusCurrent() + "-" + oEvento.getInnerStatusCurrent();
-
-                    Estado = EstadoDocumento;
+                    Estado = oEvento.getSuperStatusCurrent() + "-" + oEvento.getInnerStatusCurrent();
                     MsgError = "";
                     return Correcto;
                 }

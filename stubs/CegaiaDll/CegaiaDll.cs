@@ -95,15 +95,13 @@ namespace CegaiaDll
 
     public class EventResponse
     {
-        string superEstado = "", estadoInterno = "";
+        readonly string superEstado, estadoInterno;
 
         internal EventResponse(string superEstado, string estadoInterno)
         {
             this.superEstado = superEstado;
             this.estadoInterno = estadoInterno;
         }
-
-        public EventResponse() { }
 
         public string getSuperStatusCurrent() => superEstado;
         public string getInnerStatusCurrent() => estadoInterno;
